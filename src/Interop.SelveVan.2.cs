@@ -569,5 +569,51 @@ namespace SelveVan {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object GetDeviceCryptoIDcontainerInfo();
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnActivateEventHandler OnActivate;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnClickEventHandler OnClick;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnCreateEventHandler OnCreate;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnDblClickEventHandler OnDblClick;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnDestroyEventHandler OnDestroy;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnDeactivateEventHandler OnDeactivate;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnKeyPressEventHandler OnKeyPress;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnPaintEventHandler OnPaint;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnBigButtonEventHandler OnBigButton;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnSmallButtonEventHandler OnSmallButton;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnSignFinishedEventHandler OnSignFinished;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnDeviceButtonEventHandler OnDeviceButton;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnDeviceButtonExEventHandler OnDeviceButtonEx;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnGetBackgroundEventHandler OnGetBackground;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnFrameArrivedEventHandler OnFrameArrived;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnCheckDialogTerminateEventHandler OnCheckDialogTerminate;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnMouseEnterEventHandler OnMouseEnter;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnMouseLeaveEventHandler OnMouseLeave;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnDeviceRemovedHandlerEventHandler OnDeviceRemovedHandler;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnDeviceErrorHandlerEventHandler OnDeviceErrorHandler;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnDeviceSignFinishedHandlerEventHandler OnDeviceSignFinishedHandler;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnDevicePenEventHandlerEventHandler OnDevicePenEventHandler;
+
+        public virtual extern event IPriraVoSignatureDeviceEvents_OnDeviceCScrollingEventHandlerEventHandler OnDeviceCScrollingEventHandler;
     }
 }
