@@ -16,6 +16,10 @@ namespace SelveVan.Stubs
         private readonly SortedDictionary<int, IPriraVoSignatureDeviceEvents> sinks = new SortedDictionary<int, IPriraVoSignatureDeviceEvents>();
         private int lastCookie;
 
+        // The connection points handed out are kept while any sink is advised, as the control keeps its own: one that
+        // Mono released first would abort the Unadvise in the finalizer of a provider that was never disposed.
+        private readonly List<IConnectionPoint> handedOut = new List<IConnectionPoint>();
+
         public int SinkCount
         {
             get { lock (sinks) return sinks.Count; }
@@ -39,6 +43,7 @@ namespace SelveVan.Stubs
             try
             {
                 ppCP = (IConnectionPoint)Marshal.GetTypedObjectForIUnknown(unknown, typeof(ConnectionPointObject));
+                lock (sinks) handedOut.Add(ppCP);
             }
             finally
             {
@@ -61,6 +66,8 @@ namespace SelveVan.Stubs
             {
                 if (!sinks.Remove(dwCookie))
                     throw new COMException("No sink is advised under cookie " + dwCookie, CONNECT_E_NOCONNECTION);
+                if (sinks.Count == 0)
+                    handedOut.Clear();
             }
         }
 

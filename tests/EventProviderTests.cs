@@ -2,6 +2,7 @@ namespace SelveVan.Tests
 {
     using System;
     using System.Collections.Generic;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using SelveVan.Stubs;
@@ -135,6 +136,26 @@ namespace SelveVan.Tests
             events.OnSignFinished += () => runs++;
             RaiseSignFinished();
             Assert.Equal(1, runs);
+        }
+
+        [Fact]
+        public void FinalizerOfAProviderNeverDisposedUnadvisesItsSinks()
+        {
+            for (int i = 0; i < 5; i++)
+                SubscribeAndDropProvider();
+
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            Assert.Equal(0, pad.SinkCount);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void SubscribeAndDropProvider()
+        {
+            var dropped = CreateProvider(pad);
+            providers.Remove(dropped);
+            dropped.OnSignFinished += () => { };
         }
 
         [Fact]
