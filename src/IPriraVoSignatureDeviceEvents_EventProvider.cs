@@ -18,7 +18,6 @@ namespace SelveVan
     using System.Runtime.InteropServices.ComTypes;
 
     using System.Collections;
-    using System.Runtime.InteropServices;
     
     /// <summary>
     ///Helper class containing Add and Remove event methods. i.e. IPriraVoSignatureDeviceEvents_OnActivateEventHandler
@@ -58,32 +57,14 @@ namespace SelveVan
             // m_ConnectionPoint is null. It therefore never replaces a live connection point or a
             // list that still holds helpers.
             IConnectionPoint tempConnectionPoint = null;
-            // Sixteen bytes in the layout taken by Guid's byte-array constructor, naming the
-            // outgoing interface whose connection point is requested; altering any byte asks the
-            // container for a different interface.
-            System.Guid tempGuid = new System.Guid(new byte[] {
-                        239,
-                        192,
-                        137,
-                        33,
-                        28,
-                        125,
-                        73,
-                        67,
-                        181,
-                        194,
-                        255,
-                        140,
-                        247,
-                        253,
-                        112,
-                        176});
+            // The IID of the outgoing interface whose connection point is requested.
+            System.Guid tempGuid = typeof(SelveVan.IPriraVoSignatureDeviceEvents).GUID;
             // FindConnectionPoint returns void through interop, so a failing HRESULT is thrown as
             // an exception. In that case m_ConnectionPoint stays null and the list is not created.
             // The calling add_ method then leaves through its finally block, unlocking and adding
             // nothing.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // The list is created right after the connection point is found, and the remove_
             // methods clear both fields together. Whenever the lock is free, the two fields are
             // therefore either both set or both null.
