@@ -73,7 +73,7 @@ namespace SelveVan
     [ComVisible(false)]
     public delegate void IPriraVoSignatureDeviceEvents_OnSmallButtonEventHandler();
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000), Guid("2189C0EF-7D1C-4349-B5C2-FF8CF7FD70B0")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("2189C0EF-7D1C-4349-B5C2-FF8CF7FD70B0")]
     public interface IPriraVoSignatureDeviceEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
