@@ -102,11 +102,11 @@ namespace SelveVan
   /// The key value is passed by reference, so a handler may overwrite it and the new value reaches
   /// whoever raised the event; with no handler it goes back exactly as it arrived.
   /// </summary>
-  public void OnKeyPress(ref System.Int16 a) 
+  public void OnKeyPress(ref System.Int16 Key) 
   {
    if (m_OnKeyPressDelegate != null) 
    {
-    m_OnKeyPressDelegate(ref a);
+    m_OnKeyPressDelegate(ref Key);
     return;
    }
   }
@@ -142,19 +142,19 @@ namespace SelveVan
     return;
    }
   }
-  public void OnDeviceButton(System.Int32 a) 
+  public void OnDeviceButton(System.Int32 ButtonEvent) 
   {
    if (m_OnDeviceButtonDelegate != null) 
    {
-    m_OnDeviceButtonDelegate(a);
+    m_OnDeviceButtonDelegate(ButtonEvent);
     return;
    }
   }
-  public void OnDeviceButtonEx(System.Int32 a, System.Int32 b) 
+  public void OnDeviceButtonEx(System.Int32 ButtonEvent, System.Int32 LParam) 
   {
    if (m_OnDeviceButtonExDelegate != null) 
    {
-    m_OnDeviceButtonExDelegate(a, b);
+    m_OnDeviceButtonExDelegate(ButtonEvent, LParam);
     return;
    }
   }
@@ -162,11 +162,11 @@ namespace SelveVan
   /// All five integers go to the handler untouched and in their original order; nothing here checks
   /// or converts them.
   /// </summary>
-  public void OnGetBackground(System.Int32 a, System.Int32 b, System.Int32 c, System.Int32 d, System.Int32 e) 
+  public void OnGetBackground(System.Int32 Left, System.Int32 Top, System.Int32 Width, System.Int32 Height, System.Int32 DC) 
   {
    if (m_OnGetBackgroundDelegate != null) 
    {
-    m_OnGetBackgroundDelegate(a, b, c, d, e);
+    m_OnGetBackgroundDelegate(Left, Top, Width, Height, DC);
     return;
    }
   }
@@ -183,13 +183,13 @@ namespace SelveVan
   /// assign it before returning. For example, a caller passing false gets true back if the handler
   /// sets true. With no handler the flag keeps the caller's value.
   /// </summary>
-  public void OnCheckDialogTerminate(System.UInt32 a, System.UInt32 b, ref System.Boolean c) 
+  public void OnCheckDialogTerminate(System.UInt32 DialogHandle, System.UInt32 LParam, ref System.Boolean Continue) 
   {
    if (m_OnCheckDialogTerminateDelegate != null) 
    {
     // A ref parameter can be passed as an out argument, so the handler's assignment lands directly
     // in the caller's variable.
-    m_OnCheckDialogTerminateDelegate(a, b, out c);
+    m_OnCheckDialogTerminateDelegate(DialogHandle, LParam, out Continue);
     return;
    }
   }
@@ -213,50 +213,50 @@ namespace SelveVan
   /// The integer and the string are forwarded as received; a null string goes to the handler as
   /// null.
   /// </summary>
-  public void OnDeviceRemovedHandler(System.Int32 a, System.String b) 
+  public void OnDeviceRemovedHandler(System.Int32 PadType, System.String Identifier) 
   {
    if (m_OnDeviceRemovedHandlerDelegate != null) 
    {
-    m_OnDeviceRemovedHandlerDelegate(a, b);
+    m_OnDeviceRemovedHandlerDelegate(PadType, Identifier);
     return;
    }
   }
   /// <summary>
   /// Same pass-through as the removal event: code and text reach the handler unchanged.
   /// </summary>
-  public void OnDeviceErrorHandler(System.Int32 a, System.String b) 
+  public void OnDeviceErrorHandler(System.Int32 ErrorType, System.String Identifier) 
   {
    if (m_OnDeviceErrorHandlerDelegate != null) 
    {
-    m_OnDeviceErrorHandlerDelegate(a, b);
+    m_OnDeviceErrorHandlerDelegate(ErrorType, Identifier);
     return;
    }
   }
-  public void OnDeviceSignFinishedHandler(System.Int32 a) 
+  public void OnDeviceSignFinishedHandler(System.Int32 LParam) 
   {
    if (m_OnDeviceSignFinishedHandlerDelegate != null) 
    {
-    m_OnDeviceSignFinishedHandlerDelegate(a);
+    m_OnDeviceSignFinishedHandlerDelegate(LParam);
     return;
    }
   }
   /// <summary>
-  /// The six pen integers a to f are forwarded positionally, so the handler's parameter order must
+  /// The six pen integers are forwarded positionally, so the handler's parameter order must
   /// match this order.
   /// </summary>
-  public void OnDevicePenEventHandler(System.Int32 a, System.Int32 b, System.Int32 c, System.Int32 d, System.Int32 e, System.Int32 f) 
+  public void OnDevicePenEventHandler(System.Int32 PadMode, System.Int32 SubMode, System.Int32 PenState, System.Int32 XPos, System.Int32 YPos, System.Int32 LParam) 
   {
    if (m_OnDevicePenEventHandlerDelegate != null) 
    {
-    m_OnDevicePenEventHandlerDelegate(a, b, c, d, e, f);
+    m_OnDevicePenEventHandlerDelegate(PadMode, SubMode, PenState, XPos, YPos, LParam);
     return;
    }
   }
-  public void OnDeviceCScrollingEventHandler(System.Int32 a, System.Int32 b, System.Int32 c, System.Int32 d, System.Int32 e) 
+  public void OnDeviceCScrollingEventHandler(System.Int32 PadMode, System.Int32 SubMode, System.Int32 PenState, System.Int32 RequstedTileNo, System.Int32 WParam) 
   {
    if (m_OnDeviceCScrollingEventHandlerDelegate != null) 
    {
-    m_OnDeviceCScrollingEventHandlerDelegate(a, b, c, d, e);
+    m_OnDeviceCScrollingEventHandlerDelegate(PadMode, SubMode, PenState, RequstedTileNo, WParam);
     return;
    }
   }
